@@ -44,7 +44,7 @@ public class spwan_enemy_shark : MonoBehaviour {
         // -40..50 at water height 0.
         for (int i = 0; i < SharksToGenerate; i++) {
 
-            GameObject _shark = Instantiate(enemy_shark, new Vector3(Random.Range(-30f, 70f), 0f, Random.Range(-40f, 50f)), Quaternion.identity) as GameObject;
+            Instantiate(enemy_shark, new Vector3(Random.Range(-30f, 70f), 0f, Random.Range(-40f, 50f)), Quaternion.identity);
 
 
         }
